@@ -1,0 +1,22 @@
+namespace PrineRel 
+{
+    class States
+    {
+        /// <summary>
+        /// Indexed by ID; an ID outside 0-999 throws IndexOutOfRangeException.
+        /// </summary>
+        public string[] State = new string[1000];
+
+        public States()
+        {
+
+            foreach (ZipToState.states g in ZipToState.States)
+            {
+
+                // Duplicate IDs overwrite earlier entries; unlisted indexes stay null.
+                State[g.ID] = g.State;
+            }
+        }
+
+    }
+}
