@@ -10,11 +10,11 @@ namespace PrineRel
         public States()
         {
 
-            foreach (ZipToState.states g in ZipToState.States)
+            foreach (ZipToState.states row in ZipToState.States)
             {
 
                 // Duplicate IDs overwrite earlier entries; unlisted indexes stay null.
-                State[g.ID] = g.State;
+                State[row.ID] = row.State;
             }
         }
 

@@ -26,7 +26,7 @@ namespace PrineRel
         [Fact]
         public void TableIsSearchedForACode()
         {
-            var ids = ZipToState.States.Where(g => g.State == "DE").Select(g => g.ID);
+            var ids = ZipToState.States.Where(row => row.State == "DE").Select(row => row.ID);
 
             Assert.Equal(new[] { 197, 198, 199 }, ids);
         }
@@ -37,7 +37,7 @@ namespace PrineRel
         [Fact]
         public void EveryIdIsInRangeAndListedOnce()
         {
-            var ids = ZipToState.States.Select(g => g.ID).ToList();
+            var ids = ZipToState.States.Select(row => row.ID).ToList();
 
             Assert.All(ids, id => Assert.InRange(id, 0, 999));
             Assert.Equal(ids.Count, ids.Distinct().Count());
