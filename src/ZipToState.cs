@@ -221,13 +221,13 @@ namespace PrineRel
 			public string State;
 
 			/// <summary>
-			/// Stores the arguments as given. It does not check the range of i or the format of s,
+			/// Stores the arguments as given. It does not check the range of id or the format of state,
 			/// so the table literal alone keeps IDs in range and codes well formed.
 			/// </summary>
-			public states(int i, string s)
+			public states(int id, string state)
 			{
-				ID = i;
-				State = s;
+				ID = id;
+				State = state;
 			}
 		}
 	}
